@@ -37,7 +37,7 @@ namespace ScannerExample
 
 		private static void OnEndScan(object sender, EventArgs e)
 		{
-			form.Text = scanner.Save(fileName, Path.GetExtension(fileName).Substring(1)).ToString();
+			form.Text = scanner.Save(fileName, Path.GetExtension(fileName).TrimStart('.')).ToString();
 		}
 	}
 }
