@@ -1935,8 +1935,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("Copy2Clipboard", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.Copy2Clipboard();
-			return result;
+			return ocx.Copy2Clipboard();
 		}
 
 		public virtual short Save(string strFileName, string strFileType)
@@ -1945,8 +1944,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("Save", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.Save(strFileName, strFileType);
-			return result;
+			return ocx.Save(strFileName, strFileType);
 		}
 
 		public virtual void Rotate180()
@@ -1973,8 +1971,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("PrintImage", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.PrintImage(bShow);
-			return result;
+			return ocx.PrintImage(bShow);
 		}
 
 		public virtual int Copy2HBITMAP()
@@ -1983,8 +1980,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("Copy2HBITMAP", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.Copy2HBITMAP();
-			return result;
+			return ocx.Copy2HBITMAP();
 		}
 
 		public virtual Image Copy2PictureBox()
@@ -1993,8 +1989,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("Copy2PictureBox", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object result = ocx.Copy2PictureBox();
-			return AxHost.GetPictureFromIPicture(result);
+			return AxHost.GetPictureFromIPicture(ocx.Copy2PictureBox());
 		}
 
 		public virtual short SaveBySize(string strFileName, string strFileType, short iUserWidth, short iUserHeight)
@@ -2003,8 +1998,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SaveBySize", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.SaveBySize(strFileName, strFileType, iUserWidth, iUserHeight);
-			return result;
+			return ocx.SaveBySize(strFileName, strFileType, iUserWidth, iUserHeight);
 		}
 
 		public virtual void Redraw()
@@ -2022,8 +2016,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("PrintImage2Printer", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.PrintImage2Printer(strPrintName);
-			return result;
+			return ocx.PrintImage2Printer(strPrintName);
 		}
 
 		public virtual void SetBackgroundColor(uint bgColor)
@@ -2041,8 +2034,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SetImageSource", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.SetImageSource(iIndex);
-			return result;
+			return ocx.SetImageSource(iIndex);
 		}
 
 		public virtual short GetNumImageSources()
@@ -2051,8 +2043,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetNumImageSources", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GetNumImageSources();
-			return result;
+			return ocx.GetNumImageSources();
 		}
 
 		public virtual string GetImageSourceName(short iIndex)
@@ -2061,8 +2052,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImageSourceName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.GetImageSourceName(iIndex);
-			return result;
+			return ocx.GetImageSourceName(iIndex);
 		}
 
 		public virtual int GetHorzScrollBarPos()
@@ -2071,8 +2061,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetHorzScrollBarPos", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.GetHorzScrollBarPos();
-			return result;
+			return ocx.GetHorzScrollBarPos();
 		}
 
 		public virtual int GetVertScrollBarPos()
@@ -2081,8 +2070,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetVertScrollBarPos", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.GetVertScrollBarPos();
-			return result;
+			return ocx.GetVertScrollBarPos();
 		}
 
 		public virtual void SetScrollBarPos(int x, int y)
@@ -2100,8 +2088,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("WriteBinary", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.WriteBinary(pField);
-			return result;
+			return ocx.WriteBinary(pField);
 		}
 
 		public virtual short Scan()
@@ -2110,8 +2097,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("Scan", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.Scan();
-			return result;
+			return ocx.Scan();
 		}
 
 		public virtual bool ApplyChange()
@@ -2120,8 +2106,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("ApplyChange", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.ApplyChange();
-			return result;
+			return ocx.ApplyChange();
 		}
 
 		public virtual void DrawText(short iXPos, short iYPos, string strText)
@@ -2139,8 +2124,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetActivePageNo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GetActivePageNo();
-			return result;
+			return ocx.GetActivePageNo();
 		}
 
 		public virtual bool SaveAllPage2PDF(string strFileName, bool bSaveMultiPage2OneFile, short iStartSerialno)
@@ -2149,8 +2133,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SaveAllPage2PDF", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.SaveAllPage2PDF(strFileName, bSaveMultiPage2OneFile, iStartSerialno);
-			return result;
+			return ocx.SaveAllPage2PDF(strFileName, bSaveMultiPage2OneFile, iStartSerialno);
 		}
 
 		public virtual bool SaveAllPage2TIF(string strFileName, bool bSaveMultiPage2OneFile, short iStartSerialno)
@@ -2159,8 +2142,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SaveAllPage2TIF", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.SaveAllPage2TIF(strFileName, bSaveMultiPage2OneFile, iStartSerialno);
-			return result;
+			return ocx.SaveAllPage2TIF(strFileName, bSaveMultiPage2OneFile, iStartSerialno);
 		}
 
 		public virtual bool SelectImageSourceByIndex(short iIndex)
@@ -2169,8 +2151,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SelectImageSourceByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.SelectImageSourceByIndex(iIndex);
-			return result;
+			return ocx.SelectImageSourceByIndex(iIndex);
 		}
 
 		public virtual void SetActivePageNo(short iPageNo)
@@ -2233,8 +2214,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("DeletePage", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.DeletePage(iPageNo);
-			return result;
+			return ocx.DeletePage(iPageNo);
 		}
 
 		public virtual void SetCaptureArea(double iLeft, double iTop, double iWidth, double iHeight)
@@ -2270,8 +2250,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedCharBottom", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.OCRGetRecognizedCharBottom(iCharIndex);
-			return result;
+			return ocx.OCRGetRecognizedCharBottom(iCharIndex);
 		}
 
 		public virtual int OCRGetRecognizedCharCode(int iCharIndex)
@@ -2280,8 +2259,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedCharCode", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.OCRGetRecognizedCharCode(iCharIndex);
-			return result;
+			return ocx.OCRGetRecognizedCharCode(iCharIndex);
 		}
 
 		public virtual int OCRGetRecognizedCharConfidence(int iCharIndex)
@@ -2290,8 +2268,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedCharConfidence", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.OCRGetRecognizedCharConfidence(iCharIndex);
-			return result;
+			return ocx.OCRGetRecognizedCharConfidence(iCharIndex);
 		}
 
 		public virtual int OCRGetRecognizedCharCount()
@@ -2300,8 +2277,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedCharCount", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.OCRGetRecognizedCharCount();
-			return result;
+			return ocx.OCRGetRecognizedCharCount();
 		}
 
 		public virtual int OCRGetRecognizedCharLeft(int iCharIndex)
@@ -2310,8 +2286,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedCharLeft", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.OCRGetRecognizedCharLeft(iCharIndex);
-			return result;
+			return ocx.OCRGetRecognizedCharLeft(iCharIndex);
 		}
 
 		public virtual int OCRGetRecognizedCharLine(int iCharIndex)
@@ -2320,8 +2295,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedCharLine", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.OCRGetRecognizedCharLine(iCharIndex);
-			return result;
+			return ocx.OCRGetRecognizedCharLine(iCharIndex);
 		}
 
 		public virtual int OCRGetRecognizedCharRight(int iCharIndex)
@@ -2330,8 +2304,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedCharRight", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.OCRGetRecognizedCharRight(iCharIndex);
-			return result;
+			return ocx.OCRGetRecognizedCharRight(iCharIndex);
 		}
 
 		public virtual int OCRGetRecognizedCharSpaces(int iCharIndex)
@@ -2340,8 +2313,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedCharSpaces", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.OCRGetRecognizedCharSpaces(iCharIndex);
-			return result;
+			return ocx.OCRGetRecognizedCharSpaces(iCharIndex);
 		}
 
 		public virtual int OCRGetRecognizedCharTop(int iCharIndex)
@@ -2350,8 +2322,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedCharTop", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.OCRGetRecognizedCharTop(iCharIndex);
-			return result;
+			return ocx.OCRGetRecognizedCharTop(iCharIndex);
 		}
 
 		public virtual string OCRGetRecognizedText()
@@ -2360,8 +2331,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedText", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.OCRGetRecognizedText();
-			return result;
+			return ocx.OCRGetRecognizedText();
 		}
 
 		public virtual bool OCRIsRecognizing()
@@ -2370,8 +2340,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("OCRIsRecognizing", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.OCRIsRecognizing();
-			return result;
+			return ocx.OCRIsRecognizing();
 		}
 
 		public virtual bool OCRSaveRecognizedText(string strTextFile)
@@ -2380,8 +2349,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("OCRSaveRecognizedText", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.OCRSaveRecognizedText(strTextFile);
-			return result;
+			return ocx.OCRSaveRecognizedText(strTextFile);
 		}
 
 		public virtual void OCRSetRect(int iLeft, int iTop, int iWidth, int iHeight)
@@ -2399,8 +2367,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("OCRStartScan", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.OCRStartScan(iDictionaryType, strDictionaryPath);
-			return result;
+			return ocx.OCRStartScan(iDictionaryType, strDictionaryPath);
 		}
 
 		public virtual void OCRStopScan()
@@ -2418,8 +2385,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("OCR2SearchableMultipagePDF", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.OCR2SearchableMultipagePDF(strPDFFile, iDictionaryType, strDictionaryPath);
-			return result;
+			return ocx.OCR2SearchableMultipagePDF(strPDFFile, iDictionaryType, strDictionaryPath);
 		}
 
 		public virtual short BarCodeGetScore(short iIndex)
@@ -2428,8 +2394,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("BarCodeGetScore", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.BarCodeGetScore(iIndex);
-			return result;
+			return ocx.BarCodeGetScore(iIndex);
 		}
 
 		public virtual string BarCodeGetType(short iIndex)
@@ -2438,8 +2403,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("BarCodeGetType", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.BarCodeGetType(iIndex);
-			return result;
+			return ocx.BarCodeGetType(iIndex);
 		}
 
 		public virtual string BarCodeGetValue(short iIndex)
@@ -2448,8 +2412,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("BarCodeGetValue", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.BarCodeGetValue(iIndex);
-			return result;
+			return ocx.BarCodeGetValue(iIndex);
 		}
 
 		public virtual short BarCodeReadByZone(int iLeft, int iTop, int iWidth, int iHeight)
@@ -2458,8 +2421,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("BarCodeReadByZone", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.BarCodeReadByZone(iLeft, iTop, iWidth, iHeight);
-			return result;
+			return ocx.BarCodeReadByZone(iLeft, iTop, iWidth, iHeight);
 		}
 
 		public virtual short BarCodeReadFullPage()
@@ -2468,8 +2430,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("BarCodeReadFullPage", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.BarCodeReadFullPage();
-			return result;
+			return ocx.BarCodeReadFullPage();
 		}
 
 		public virtual bool SelectImageSource()
@@ -2478,8 +2439,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SelectImageSource", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.SelectImageSource();
-			return result;
+			return ocx.SelectImageSource();
 		}
 
 		public virtual bool DeleteAllPages()
@@ -2488,8 +2448,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("DeleteAllPages", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.DeleteAllPages();
-			return result;
+			return ocx.DeleteAllPages();
 		}
 
 		public virtual double BlankPageGetConfidence()
@@ -2498,8 +2457,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("BlankPageGetConfidence", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double result = ocx.BlankPageGetConfidence();
-			return result;
+			return ocx.BlankPageGetConfidence();
 		}
 
 		public virtual bool BlankPageIsBlank(double iConfidence)
@@ -2508,8 +2466,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("BlankPageIsBlank", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.BlankPageIsBlank(iConfidence);
-			return result;
+			return ocx.BlankPageIsBlank(iConfidence);
 		}
 
 		public virtual bool SaveAllPage2Docx(string strFileName, bool bSaveMultiPage2OneFile, short iStartSerialno)
@@ -2518,8 +2475,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SaveAllPage2Docx", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.SaveAllPage2Docx(strFileName, bSaveMultiPage2OneFile, iStartSerialno);
-			return result;
+			return ocx.SaveAllPage2Docx(strFileName, bSaveMultiPage2OneFile, iStartSerialno);
 		}
 
 		public virtual void DirectScanInit(bool bEnable, string strOutputFolder, string strOutputType)
@@ -2573,8 +2529,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("BarCodeReadPDFOpen", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.BarCodeReadPDFOpen(strPDFFile);
-			return result;
+			return ocx.BarCodeReadPDFOpen(strPDFFile);
 		}
 
 		public virtual void BarCodeReadPDFClose()
@@ -2592,8 +2547,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("BarCodeReadPDFScan", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.BarCodeReadPDFScan(iPage, iImageIndex);
-			return result;
+			return ocx.BarCodeReadPDFScan(iPage, iImageIndex);
 		}
 
 		public virtual short BarCodeReadPDFImageCount(short iPage)
@@ -2602,8 +2556,7 @@ namespace AxSCANNERLib
 			{
 				throw new AxHost.InvalidActiveXStateException("BarCodeReadPDFImageCount", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.BarCodeReadPDFImageCount(iPage);
-			return result;
+			return ocx.BarCodeReadPDFImageCount(iPage);
 		}
 
 		public virtual void AboutBox()

@@ -16,68 +16,57 @@ namespace AxSCANNERLib
 
 		public virtual void Click()
 		{
-			EventArgs e = new EventArgs();
-			parent.RaiseOnClickEvent(parent, e);
+			parent.RaiseOnClickEvent(parent, new EventArgs());
 		}
 
 		public virtual void DblClick()
 		{
-			EventArgs e = new EventArgs();
-			parent.RaiseOnDblClick(parent, e);
+			parent.RaiseOnDblClick(parent, new EventArgs());
 		}
 
 		public virtual void MouseDown(short button, short shift, int x, int y)
 		{
-			_DScannerEvents_MouseDownEvent e = new _DScannerEvents_MouseDownEvent(button, shift, x, y);
-			parent.RaiseOnMouseDownEvent(parent, e);
+			parent.RaiseOnMouseDownEvent(parent, new _DScannerEvents_MouseDownEvent(button, shift, x, y));
 		}
 
 		public virtual void MouseMove(short button, short shift, int x, int y)
 		{
-			_DScannerEvents_MouseMoveEvent e = new _DScannerEvents_MouseMoveEvent(button, shift, x, y);
-			parent.RaiseOnMouseMoveEvent(parent, e);
+			parent.RaiseOnMouseMoveEvent(parent, new _DScannerEvents_MouseMoveEvent(button, shift, x, y));
 		}
 
 		public virtual void MouseUp(short button, short shift, int x, int y)
 		{
-			_DScannerEvents_MouseUpEvent e = new _DScannerEvents_MouseUpEvent(button, shift, x, y);
-			parent.RaiseOnMouseUpEvent(parent, e);
+			parent.RaiseOnMouseUpEvent(parent, new _DScannerEvents_MouseUpEvent(button, shift, x, y));
 		}
 
 		public virtual void EndScan()
 		{
-			EventArgs e = new EventArgs();
-			parent.RaiseOnEndScan(parent, e);
+			parent.RaiseOnEndScan(parent, new EventArgs());
 		}
 
 		public virtual void OCRRecognized(bool bSuccess)
 		{
-			_DScannerEvents_OCRRecognizedEvent e = new _DScannerEvents_OCRRecognizedEvent(bSuccess);
-			parent.RaiseOnOCRRecognized(parent, e);
+			parent.RaiseOnOCRRecognized(parent, new _DScannerEvents_OCRRecognizedEvent(bSuccess));
 		}
 
 		public virtual void DirectScanedPage(string strFileName)
 		{
-			_DScannerEvents_DirectScanedPageEvent e = new _DScannerEvents_DirectScanedPageEvent(strFileName);
-			parent.RaiseOnDirectScanedPage(parent, e);
+			parent.RaiseOnDirectScanedPage(parent, new _DScannerEvents_DirectScanedPageEvent(strFileName));
 		}
 
 		public virtual void ScanningError()
 		{
-			EventArgs e = new EventArgs();
-			parent.RaiseOnScanningError(parent, e);
+			parent.RaiseOnScanningError(parent, new EventArgs());
 		}
 
 		public virtual void EndAllScan()
 		{
-			EventArgs e = new EventArgs();
-			parent.RaiseOnEndAllScan(parent, e);
+			parent.RaiseOnEndAllScan(parent, new EventArgs());
 		}
 
 		public virtual void DirectScanedAllPage()
 		{
-			EventArgs e = new EventArgs();
-			parent.RaiseOnDirectScanedAllPage(parent, e);
+			parent.RaiseOnDirectScanedAllPage(parent, new EventArgs());
 		}
 	}
 }
