@@ -1,9 +1,7 @@
 using System;
-using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.InteropServices;
-using System.Security.Permissions;
 using System.Windows.Forms;
 
 
